@@ -13,11 +13,11 @@ namespace miCompressor.core
         private static readonly string[] SupportedExtensions =
             { ".jpg", ".jpeg", ".png", ".gif", ".bmp", ".tif", ".tiff", ".webp" };
 
-        public string Path { get; }
+        private readonly string path;
 
         public SelectedPath(string path)
         {
-            Path = path;
+            this.path = path;
         }
 
         /// <summary>
@@ -29,12 +29,13 @@ namespace miCompressor.core
             get
             {
                 IEnumerable<string> paths =
-                    Directory.Exists(Path) ? Directory.EnumerateFiles(Path, "*", SearchOption.AllDirectories)
-                    : File.Exists(Path) ? new[] { Path }
+                    Directory.Exists(path) ? Directory.EnumerateFiles(path, "*", SearchOption.AllDirectories)
+                    : File.Exists(path) ? new[] { path }
                     : Array.Empty<string>();
                 return paths
-                    .Where(p => SupportedExtensions.Contains(System.IO.Path.GetExtension(p), StringComparer.OrdinalIgnoreCase))
-                    .Select(p => new MediaFileInfo(System.IO.Path.GetFullPath(p), new FileInfo(p).Length));
+                    .Select(p => new FileInfo(p))
+                    .Where(file => SupportedExtensions.Contains(file.Extension, StringComparer.OrdinalIgnoreCase))
+                    .Select(file => new MediaFileInfo(file.FullName, file.Length));
             }
         }
     }
