@@ -13,6 +13,10 @@ namespace miCompressor.core
         private static readonly string[] SupportedExtensions =
             { ".jpg", ".jpeg", ".png", ".gif", ".bmp", ".tif", ".tiff", ".webp" };
 
+        // Subfolders the user may not open are passed over rather than ending the listing.
+        private static readonly EnumerationOptions AllSubfolders =
+            new() { RecurseSubdirectories = true, IgnoreInaccessible = true, AttributesToSkip = 0 };
+
         private readonly string path;
 
         public SelectedPath(string path)
@@ -29,7 +33,7 @@ namespace miCompressor.core
             get
             {
                 IEnumerable<string> paths =
-                    Directory.Exists(path) ? Directory.EnumerateFiles(path, "*", SearchOption.AllDirectories)
+                    Directory.Exists(path) ? Directory.EnumerateFiles(path, "*", AllSubfolders)
                     : File.Exists(path) ? new[] { path }
                     : Array.Empty<string>();
                 return paths
