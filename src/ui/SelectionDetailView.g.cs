@@ -39,13 +39,9 @@ namespace miCompressor.ui
         private static void OnSelectedPathChanged(global::Microsoft.UI.Xaml.DependencyObject d, global::Microsoft.UI.Xaml.DependencyPropertyChangedEventArgs e)
         {
             var instance = (SelectionDetailView)d;
-            var newValue = e.NewValue as global::miCompressor.core.SelectedPath;
-            if (newValue is not null)
+            if (e.NewValue is global::miCompressor.core.SelectedPath newValue)
             {
-                if (newValue is { } value4)
-                {
-                    instance.ViewModel.LoadData(value4);
-                }
+                instance.ViewModel.LoadData(newValue);
             }
         }
 
